@@ -1,10 +1,16 @@
 namespace sbm.Tests
 {
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
     using System.Net;
+    using System.Text;
+    using System.Text.RegularExpressions;
     using Xunit;
 
     public class DataEntryFormTests : IClassFixture<SiteFixture>
     {
+        private const string ShownMessage = "style=\"color:Red;\">*Not a valid number.</span>";
+
         private static readonly string[][] Boxes =
         {
             new[] { "Present Population", "txtPresentPopulation" },
@@ -42,6 +48,66 @@ namespace sbm.Tests
             }
 
             Assert.True(position < formEnd);
+        }
+
+        [Fact]
+        public void Submit_ShowsTheMessageBesideTheWrongBoxAloneAndKeepsEveryEntry()
+        {
+            NameValueCollection entries = new NameValueCollection();
+            foreach (string[] box in Boxes)
+            {
+                entries.Add(box[1], box[1] == "txtBattOprtdTripper" ? "abc" : "12");
+            }
+
+            string html = Submit(entries);
+            Assert.Equal(new[] { "txtBattOprtdTripper" }, BoxesWithMessage(html));
+            foreach (string id in entries)
+            {
+                Assert.Contains("<input type=\"text\" value=\"" + entries[id] + "\" maxlength=\"20\" name=\"" + id + "\"", html);
+            }
+        }
+
+        [Fact]
+        public void Submit_TakesDecimalsInTheTonnageBoxesAndWholeNumbersInTheCountBoxes()
+        {
+            string html = Submit(new NameValueCollection { { "txtPresentPopulation", "12.5" }, { "txtwastegengpcd", "12.5" } });
+            Assert.Equal(new[] { "txtPresentPopulation" }, BoxesWithMessage(html));
+        }
+
+        [Fact]
+        public void Submit_ChecksTheStandByBoxAndThePedalTriCycleRequiredBoxOnceEach()
+        {
+            Assert.Equal(new[] { "txtTotPedaltricycle20per" }, BoxesWithMessage(Submit(new NameValueCollection { { "txtTotPedaltricycle20per", "abc" } })));
+            Assert.Equal(new[] { "txtpedaltricneed2021" }, BoxesWithMessage(Submit(new NameValueCollection { { "txtpedaltricneed2021", "abc" } })));
+        }
+
+        private static string Submit(NameValueCollection entries)
+        {
+            string page = new WebClient().DownloadString(SiteFixture.PageUrl);
+            NameValueCollection form = new NameValueCollection(entries);
+            foreach (Match field in Regex.Matches(page, "<input type=\"(?:hidden|submit)\" name=\"([^\"]*)\"[^>]*? value=\"([^\"]*)\""))
+            {
+                form.Add(field.Groups[1].Value, field.Groups[2].Value);
+            }
+
+            Assert.Equal("Submit", form["btnSubmit"]);
+            return Encoding.UTF8.GetString(new WebClient().UploadValues(SiteFixture.PageUrl, form));
+        }
+
+        private static List<string> BoxesWithMessage(string html)
+        {
+            List<string> boxes = new List<string>();
+            foreach (string[] box in Boxes)
+            {
+                int start = html.IndexOf("id=\"" + box[1] + "\"");
+                string cell = html.Substring(start, html.IndexOf("</td>", start) - start);
+                for (int at = cell.IndexOf(ShownMessage); at >= 0; at = cell.IndexOf(ShownMessage, at + 1))
+                {
+                    boxes.Add(box[1]);
+                }
+            }
+
+            return boxes;
         }
     }
 }

@@ -2,6 +2,7 @@ namespace ASP
 {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
 
     public partial class dataentryvc_aspx
     {
@@ -90,7 +91,23 @@ namespace ASP
             form.Controls.Add(this.BuildFuelOprtTripperNeed2021wh3ValidatorIndent());
             form.Controls.Add(this.BuildCompareValidator18());
             form.Controls.Add(this.BuildTripperTableEnd());
+            form.Controls.Add(this.BuildBtnSubmit());
             return form;
+        }
+
+        #endregion
+
+        #region Submit
+
+        private Button BuildBtnSubmit()
+        {
+            Button button = new Button();
+            button.TemplateControl = this;
+            button.ApplyStyleSheetSkin(this);
+            button.ID = "btnSubmit";
+            button.Text = "Submit";
+            this.btnSubmit = button;
+            return this.btnSubmit;
         }
 
         #endregion

@@ -37,5 +37,6 @@ namespace sbm {
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator17;
         protected global::System.Web.UI.WebControls.TextBox txtFuelOprtTripperNeed2021wh3;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator18;
+        protected global::System.Web.UI.WebControls.Button btnSubmit;
     }
 }

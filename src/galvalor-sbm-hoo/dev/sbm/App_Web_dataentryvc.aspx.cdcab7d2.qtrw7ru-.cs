@@ -462,7 +462,7 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "CompareValidator19";
-            __ctrl.ControlToValidate = "txtpedaltricneed2021";
+            __ctrl.ControlToValidate = "txtTotPedaltricycle20per";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
